@@ -181,6 +181,26 @@ namespace galbeTix
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object ExecWB([In, Out] ref SHDocVw.OLECMDID cmdID, [In, Out] ref SHDocVw.OLECMDEXECOPT cmdexecopt, [In, MarshalAs(UnmanagedType.Struct), Out, Optional] ref object pvaIn, [In, MarshalAs(UnmanagedType.Struct), Out, Optional] ref object pvaOut);
+
+        public virtual extern event galbeTix.__dalnorenBrowser_HTMLClickEventHandler HTMLClick;
+
+        public virtual extern event galbeTix.__dalnorenBrowser_HTMLRightClickEventHandler HTMLRightClick;
+
+        public virtual extern event galbeTix.__dalnorenBrowser_CustomMenuClickEventHandler CustomMenuClick;
+
+        public virtual extern event galbeTix.__dalnorenBrowser_CustomMenuBeforeClickEventHandler CustomMenuBeforeClick;
+
+        public virtual extern event galbeTix.__dalnorenBrowser_ClipboardCopyCompletedEventHandler ClipboardCopyCompleted;
+
+        public virtual extern event galbeTix.__dalnorenBrowser_ClipboardCopyBeforeBeginEventHandler ClipboardCopyBeforeBegin;
+
+        public virtual extern event galbeTix.__dalnorenBrowser_ViewerErrorEventHandler ViewerError;
+
+        public virtual extern event galbeTix.__dalnorenBrowser_NavigateErrorEventHandler NavigateError;
+
+        public virtual extern event galbeTix.__dalnorenBrowser_HTMLLinkClickEventHandler HTMLLinkClick;
+
+        public virtual extern event galbeTix.__dalnorenBrowser_FocusEventHandler Focus;
     }
 
     /// <summary>

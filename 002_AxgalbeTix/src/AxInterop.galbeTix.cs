@@ -18,7 +18,7 @@ namespace AxgalbeTix
         /// <summary>
         /// This field is null until AttachInterfaces succeeds; every public member depends on it.
         /// </summary>
-        private galbeTix._dalnorenBrowser ocx;
+        private galbeTix.dalnorenBrowser___v0 ocx;
 
         /// <summary>
         /// The multicaster is kept in a field because the connection made in CreateSink holds on to
@@ -329,7 +329,7 @@ namespace AxgalbeTix
             {
                 throw new AxHost.InvalidActiveXStateException("get_DocumentTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.DocumentTitle;
+            string ret = this.ocx.get_DocumentTitle();
             return ret;
         }
 
@@ -587,7 +587,7 @@ namespace AxgalbeTix
             {
                 // AxHost calls this once the underlying control exists. Until then ocx is null,
                 // which is why every member checks it first.
-                this.ocx = ((galbeTix._dalnorenBrowser)(this.GetOcx()));
+                this.ocx = ((galbeTix.dalnorenBrowser___v0)(this.GetOcx()));
             }
             catch (System.Exception )
             {
