@@ -1,0 +1,332 @@
+// Stand-in for the HTML viewer ActiveX control (CLSID 1394D046-2706-4EA6-9587-C4DB8638F56C), which this machine
+// doesn't have: a plain Windows Forms control that parses its page with HtmlAgilityPack, shows it as one control
+// per element, and raises the events of __dalnorenBrowser to every sink advised on its connection point.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Text;
+using System.Windows.Forms;
+using galbeTix;
+using HtmlAgilityPack;
+using SHDocVw;
+
+namespace ActiveX
+{
+	[Guid("1394D046-2706-4EA6-9587-C4DB8638F56C")]
+	[ClassInterface(ClassInterfaceType.None)]
+	public class HtmlViewer : UserControl, _dalnorenBrowser, dalnorenBrowser___v0, IConnectionPointContainer
+	{
+		private readonly EventConnectionPoint events;
+		private readonly FlowLayoutPanel view = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
+		private HtmlNode body = new HtmlNode(HtmlNodeType.Document, new HtmlAgilityPack.HtmlDocument(), 0);
+		private string title = "";
+		private string baseHref = "";
+		private string css = "";
+		private Control lastRendered;
+
+		public HtmlViewer()
+		{
+			events = new EventConnectionPoint(this);
+			RespondToEvents = true;
+			Controls.Add(view);
+			Watch(view, body);
+			Enter += (sender, e) => Raise(sink => sink.Focus());
+		}
+
+		public mshtml.DispHTMLDocument Document => new HtmlViewerDocument(body);
+
+		public string bodyHTML
+		{
+			get { return body.InnerHtml; }
+			set
+			{
+				var page = new HtmlAgilityPack.HtmlDocument();
+				page.LoadHtml(value ?? "");
+				body = page.DocumentNode;
+				Render();
+			}
+		}
+
+		/// <summary>The whole page: the title, BaseHREF and the style sheet (its text, or its address when CSSHttp is true) in the head.</summary>
+		public string allHTML
+		{
+			get
+			{
+				var head = new StringBuilder();
+				if (title.Length > 0)
+					head.Append("<title>").Append(HtmlEntity.Entitize(title)).Append("</title>");
+				if (baseHref.Length > 0)
+					head.Append("<base href=\"").Append(baseHref).Append("\">");
+				if (css.Length > 0)
+					head.Append(CSSHttp ? "<link rel=\"stylesheet\" href=\"" + css + "\">" : "<style>" + css + "</style>");
+				return "<html><head>" + head + "</head><body>" + body.InnerHtml + "</body></html>";
+			}
+			set
+			{
+				var page = new HtmlAgilityPack.HtmlDocument();
+				page.LoadHtml(value ?? "");
+				HtmlNode node = page.DocumentNode.SelectSingleNode("//title");
+				title = node == null ? "" : HtmlEntity.DeEntitize(node.InnerText);
+				node = page.DocumentNode.SelectSingleNode("//base[@href]");
+				if (node != null)
+					baseHref = node.GetAttributeValue("href", "");
+				node = page.DocumentNode.SelectSingleNode("//style|//link[@rel='stylesheet']");
+				CSSHttp = node != null && node.Name == "link";
+				css = node == null ? "" : CSSHttp ? node.GetAttributeValue("href", "") : node.InnerText;
+				body = page.DocumentNode.SelectSingleNode("//body") ?? page.DocumentNode;
+				Render();
+			}
+		}
+
+		public bool CSSHttp { get; set; }
+
+		public string CSSText
+		{
+			get { return css; }
+			set { css = value ?? ""; }
+		}
+
+		public string BaseHREF
+		{
+			get { return baseHref; }
+			set
+			{
+				baseHref = value ?? "";
+				Render();
+			}
+		}
+
+		public bool RespondToEvents { get; set; }
+
+		public bool AllowMouseSelect { get; set; }
+
+		public mshtml.IHTMLElement CurrentElement { get; set; }
+
+		public bool ShowRightClickClipboardmenu { get; set; }
+
+		int dalnorenBrowser___v0.Handle => (int)(long)Handle;
+
+		ControlBorderStyle dalnorenBrowser___v0.BorderStyle
+		{
+			get { return BorderStyle == System.Windows.Forms.BorderStyle.FixedSingle ? ControlBorderStyle.vbSingle : ControlBorderStyle.vbNone; }
+			set { BorderStyle = value == ControlBorderStyle.vbSingle ? System.Windows.Forms.BorderStyle.FixedSingle : System.Windows.Forms.BorderStyle.None; }
+		}
+
+		public void set_DocumentTitle(ref string p0)
+		{
+			title = p0 ?? "";
+		}
+
+		public string get_DocumentTitle()
+		{
+			return title;
+		}
+
+		public short MenuAdd(ref string Name, ref string MenuText, ref bool Enabled, ref bool Checked, ref bool Visible)
+		{
+			return 0;
+		}
+
+		public bool MenuRemove(ref string Name)
+		{
+			return false;
+		}
+
+		public void MenuChange(ref string Name, ref bool Checked, ref bool Enabled, ref bool Visible)
+		{
+		}
+
+		public string GetClipboardHTML()
+		{
+			return "";
+		}
+
+		public void printDocument(ref bool DontShowDialog)
+		{
+		}
+
+		public void printPreviewDocument()
+		{
+		}
+
+		public void pageSetupDocument()
+		{
+		}
+
+		public void OpenURL(ref string sURL)
+		{
+		}
+
+		public void setLicenceKey(ref string LicKey)
+		{
+		}
+
+		public object ExecWB(ref OLECMDID cmdID, ref OLECMDEXECOPT cmdexecopt, ref object pvaIn, ref object pvaOut)
+		{
+			return null;
+		}
+
+		public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
+		{
+			if (riid != typeof(__dalnorenBrowser).GUID)
+				throw new COMException("No connection point for " + riid, unchecked((int)0x80040200));
+			ppCP = events;
+		}
+
+		public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
+		{
+			throw new NotSupportedException();
+		}
+
+		private void Raise(Action<__dalnorenBrowser> call)
+		{
+			if (RespondToEvents)
+				foreach (__dalnorenBrowser sink in events.Sinks)
+					call(sink);
+		}
+
+		/// <summary>A left click makes the element current and raises HTMLClick; a right click raises HTMLRightClick.</summary>
+		private void Watch(Control control, HtmlNode element)
+		{
+			control.Click += (sender, e) =>
+			{
+				if ((e as MouseEventArgs)?.Button == MouseButtons.Right)
+					return;
+				CurrentElement = new HtmlViewerElement(element);
+				Raise(sink => sink.HTMLClick());
+			};
+			control.MouseUp += (sender, e) =>
+			{
+				if (e.Button == MouseButtons.Right)
+					Raise(sink => sink.HTMLRightClick());
+			};
+		}
+
+		/// <summary>Shows the page plainly: one control per element, in document order.</summary>
+		private void Render()
+		{
+			view.SuspendLayout();
+			while (view.Controls.Count > 0)
+				view.Controls[0].Dispose();
+			lastRendered = null;
+			RenderChildren(body);
+			view.ResumeLayout();
+		}
+
+		private void RenderChildren(HtmlNode parent)
+		{
+			foreach (HtmlNode node in parent.ChildNodes)
+			{
+				switch (node.Name)
+				{
+					case "#text":
+						string text = string.Join(" ", HtmlEntity.DeEntitize(node.InnerText).Split((char[])null, StringSplitOptions.RemoveEmptyEntries));
+						if (text.Length > 0)
+							Add(new Label { Text = text, AutoSize = true }, parent);
+						break;
+					case "input":
+						Add(RenderInput(node), node);
+						break;
+					case "select":
+						Add(RenderSelect(node), node);
+						break;
+					case "a":
+						Add(new LinkLabel { Text = HtmlEntity.DeEntitize(node.InnerText).Trim(), AutoSize = true }, node);
+						break;
+					case "img":
+						Add(RenderImage(node), node);
+						break;
+					case "br":
+						BreakLine();
+						break;
+					case "#comment":
+					case "head":
+					case "title":
+					case "style":
+					case "script":
+						break;
+					default:
+						RenderChildren(node);
+						if (node.Name == "p" || node.Name == "div" || node.Name == "tr" || node.Name == "table" || node.Name == "form")
+							BreakLine();
+						break;
+				}
+			}
+		}
+
+		private void Add(Control control, HtmlNode element)
+		{
+			Watch(control, element);
+			view.Controls.Add(control);
+			lastRendered = control;
+		}
+
+		private void BreakLine()
+		{
+			if (lastRendered != null)
+				view.SetFlowBreak(lastRendered, true);
+		}
+
+		/// <summary>A submit or button input is a button; any other a text box whose text is the element's value.</summary>
+		private static Control RenderInput(HtmlNode node)
+		{
+			string type = node.GetAttributeValue("type", "text").ToLowerInvariant();
+			string value = HtmlEntity.DeEntitize(node.GetAttributeValue("value", ""));
+			if (type == "submit" || type == "button")
+				return new Button { Text = value, AutoSize = true };
+			var box = new TextBox { Text = value, UseSystemPasswordChar = type == "password" };
+			box.TextChanged += (sender, e) => node.SetAttributeValue("value", box.Text);
+			return box;
+		}
+
+		/// <summary>A drop-down list of the options; the one picked becomes the selected option.</summary>
+		private static Control RenderSelect(HtmlNode node)
+		{
+			var list = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+			List<HtmlNode> options = new List<HtmlNode>(node.Elements("option"));
+			foreach (HtmlNode option in options)
+				list.Items.Add(HtmlEntity.DeEntitize(option.InnerText).Trim());
+			int selected = options.FindIndex(option => option.Attributes["selected"] != null);
+			list.SelectedIndex = options.Count == 0 ? -1 : Math.Max(selected, 0);
+			list.SelectedIndexChanged += (sender, e) =>
+			{
+				for (int i = 0; i < options.Count; i++)
+				{
+					if (i == list.SelectedIndex)
+						options[i].SetAttributeValue("selected", "selected");
+					else
+						options[i].Attributes.Remove("selected");
+				}
+			};
+			return list;
+		}
+
+		/// <summary>A picture box of the image's size, loaded from its source through BaseHREF; blank when it can't be read.</summary>
+		private Control RenderImage(HtmlNode node)
+		{
+			var picture = new PictureBox { SizeMode = PictureBoxSizeMode.StretchImage };
+			try
+			{
+				picture.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(Resolve(node.GetAttributeValue("src", "")).LocalPath)));
+			}
+			catch (Exception)
+			{
+			}
+			Size size = picture.Image?.Size ?? picture.Size;
+			picture.Size = new Size(node.GetAttributeValue("width", size.Width), node.GetAttributeValue("height", size.Height));
+			return picture;
+		}
+
+		/// <summary>An address resolved through BaseHREF (a URL, or a folder's path), or the current folder when it is empty.</summary>
+		private Uri Resolve(string address)
+		{
+			Uri baseUri;
+			if (!Uri.TryCreate(baseHref, UriKind.Absolute, out baseUri))
+				baseUri = new Uri(Path.GetFullPath(baseHref.Length > 0 ? baseHref : ".") + Path.DirectorySeparatorChar);
+			return new Uri(baseUri, address);
+		}
+	}
+}
