@@ -47,6 +47,15 @@ namespace Tests
 			Invoke(control, "OnClick", e);
 		}
 
+		/// <summary>Opens the control's right-click menu, as a person's right click does, and closes it again.</summary>
+		public static ToolStripItemCollection RightClickMenu(Control control)
+		{
+			ContextMenuStrip menu = control.ContextMenuStrip;
+			menu.Show(control, System.Drawing.Point.Empty);
+			menu.Close();
+			return menu.Items;
+		}
+
 		private static void Invoke(Control control, string method, EventArgs e)
 		{
 			typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });

@@ -20,12 +20,15 @@ namespace ActiveX
 	public class HtmlViewer : UserControl, _dalnorenBrowser, dalnorenBrowser___v0, IConnectionPointContainer
 	{
 		private readonly EventConnectionPoint events;
+		private readonly List<MenuItem> menu = new List<MenuItem>();
+		private readonly ContextMenuStrip rightClickMenu = new ContextMenuStrip();
 		private readonly FlowLayoutPanel view = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
 		private HtmlNode body = new HtmlNode(HtmlNodeType.Document, new HtmlAgilityPack.HtmlDocument(), 0);
 		private string title = "";
 		private string baseHref = "";
 		private string css = "";
 		private Control lastRendered;
+		private string clipboardHtml = "";
 
 		public HtmlViewer()
 		{
@@ -33,8 +36,16 @@ namespace ActiveX
 			RespondToEvents = true;
 			Controls.Add(view);
 			Watch(view, body);
-			Enter += (sender, e) => Raise(sink => sink.Focus());
+			Enter += (sender, e) =>
+			{
+				if (RespondToEvents)
+					Raise(sink => sink.Focus());
+			};
+			rightClickMenu.Opening += (sender, e) => e.Cancel = !FillRightClickMenu();
 		}
+
+		/// <summary>What printDocument, printPreviewDocument, pageSetupDocument and ExecWB asked for (there is no printer here), and whether a dialog would show.</summary>
+		public List<(OLECMDID Command, bool Dialog)> Requests { get; } = new List<(OLECMDID Command, bool Dialog)>();
 
 		public mshtml.DispHTMLDocument Document => new HtmlViewerDocument(body);
 
@@ -127,45 +138,81 @@ namespace ActiveX
 
 		public short MenuAdd(ref string Name, ref string MenuText, ref bool Enabled, ref bool Checked, ref bool Visible)
 		{
-			return 0;
+			menu.Add(new MenuItem { Name = Name, Text = MenuText, Enabled = Enabled, Checked = Checked, Visible = Visible });
+			return (short)(menu.Count - 1);
 		}
 
 		public bool MenuRemove(ref string Name)
 		{
-			return false;
+			string name = Name;
+			return menu.RemoveAll(item => item.Name == name) > 0;
 		}
 
 		public void MenuChange(ref string Name, ref bool Checked, ref bool Enabled, ref bool Visible)
 		{
+			string name = Name;
+			foreach (MenuItem item in menu.FindAll(item => item.Name == name))
+			{
+				item.Checked = Checked;
+				item.Enabled = Enabled;
+				item.Visible = Visible;
+			}
 		}
 
 		public string GetClipboardHTML()
 		{
-			return "";
+			return clipboardHtml;
 		}
 
 		public void printDocument(ref bool DontShowDialog)
 		{
+			Requests.Add((OLECMDID.OLECMDID_PRINT, !DontShowDialog));
 		}
 
 		public void printPreviewDocument()
 		{
+			Requests.Add((OLECMDID.OLECMDID_PRINTPREVIEW, true));
 		}
 
 		public void pageSetupDocument()
 		{
+			Requests.Add((OLECMDID.OLECMDID_PAGESETUP, true));
 		}
 
+		/// <summary>Loads the page at a file path or file: URL (a relative one through BaseHREF); raises NavigateError when it can't be read.</summary>
 		public void OpenURL(ref string sURL)
 		{
+			string url = sURL;
+			string page = null;
+			try
+			{
+				Uri uri = Resolve(url);
+				if (uri.IsFile)
+					page = File.ReadAllText(uri.LocalPath);
+			}
+			catch (Exception)
+			{
+			}
+			if (page == null)
+				Raise(sink => sink.NavigateError(ref url));
+			else
+				allHTML = page;
 		}
 
+		/// <summary>The stand-in accepts no key: every one is refused.</summary>
 		public void setLicenceKey(ref string LicKey)
 		{
+			int number = 1;
+			string description = "Licence key refused.";
+			Raise(sink => sink.ViewerError(ref number, ref description));
 		}
 
 		public object ExecWB(ref OLECMDID cmdID, ref OLECMDEXECOPT cmdexecopt, ref object pvaIn, ref object pvaOut)
 		{
+			if (cmdID == OLECMDID.OLECMDID_COPY)
+				Copy();
+			else
+				Requests.Add((cmdID, cmdexecopt != OLECMDEXECOPT.OLECMDEXECOPT_DONTPROMPTUSER));
 			return null;
 		}
 
@@ -183,26 +230,82 @@ namespace ActiveX
 
 		private void Raise(Action<__dalnorenBrowser> call)
 		{
-			if (RespondToEvents)
-				foreach (__dalnorenBrowser sink in events.Sinks)
-					call(sink);
+			foreach (__dalnorenBrowser sink in events.Sinks)
+				call(sink);
 		}
 
-		/// <summary>A left click makes the element current and raises HTMLClick; a right click raises HTMLRightClick.</summary>
+		/// <summary>
+		/// A left click makes the element current and raises HTMLClick, then follows a link; a right click raises
+		/// HTMLRightClick and shows the right-click menu. Mouse events are raised only while RespondToEvents is true.
+		/// </summary>
 		private void Watch(Control control, HtmlNode element)
 		{
+			control.ContextMenuStrip = rightClickMenu;
 			control.Click += (sender, e) =>
 			{
 				if ((e as MouseEventArgs)?.Button == MouseButtons.Right)
 					return;
 				CurrentElement = new HtmlViewerElement(element);
-				Raise(sink => sink.HTMLClick());
+				if (RespondToEvents)
+					Raise(sink => sink.HTMLClick());
+				if (element.Name == "a")
+					FollowLink(element);
 			};
 			control.MouseUp += (sender, e) =>
 			{
-				if (e.Button == MouseButtons.Right)
+				if (e.Button == MouseButtons.Right && RespondToEvents)
 					Raise(sink => sink.HTMLRightClick());
 			};
+		}
+
+		/// <summary>Raises HTMLLinkClick with the link's URL, its scheme and its target, then opens the URL as the handler left it.</summary>
+		private void FollowLink(HtmlNode link)
+		{
+			Uri uri = Resolve(link.GetAttributeValue("href", ""));
+			string url = uri.AbsoluteUri;
+			string protocol = uri.Scheme + ":";
+			string target = link.GetAttributeValue("target", "");
+			Raise(sink => sink.HTMLLinkClick(ref url, ref protocol, ref target));
+			if (!string.IsNullOrEmpty(url))
+				OpenURL(ref url);
+		}
+
+		/// <summary>The visible menu items (a disabled one greyed, a checked one ticked), and Copy when ShowRightClickClipboardmenu is true.</summary>
+		private bool FillRightClickMenu()
+		{
+			rightClickMenu.Items.Clear();
+			foreach (MenuItem item in menu.FindAll(item => item.Visible))
+			{
+				MenuItem clicked = item;
+				var shown = new ToolStripMenuItem(item.Text) { Enabled = item.Enabled, Checked = item.Checked };
+				shown.Click += (sender, e) => MenuClicked(clicked);
+				rightClickMenu.Items.Add(shown);
+			}
+			if (ShowRightClickClipboardmenu)
+				rightClickMenu.Items.Add("Copy", null, (sender, e) => Copy());
+			return rightClickMenu.Items.Count > 0;
+		}
+
+		/// <summary>Raises CustomMenuBeforeClick, then CustomMenuClick, and keeps the checked and enabled values that the handler wrote back.</summary>
+		private void MenuClicked(MenuItem item)
+		{
+			Raise(sink => sink.CustomMenuBeforeClick());
+			string name = item.Name;
+			short index = (short)menu.IndexOf(item);
+			bool isChecked = item.Checked, enabled = item.Enabled;
+			Raise(sink => sink.CustomMenuClick(ref name, ref index, ref isChecked, ref enabled));
+			item.Checked = isChecked;
+			item.Enabled = enabled;
+		}
+
+		/// <summary>Copies the HTML of CurrentElement (of the whole body when there is none) between ClipboardCopyBeforeBegin and ClipboardCopyCompleted.</summary>
+		private void Copy()
+		{
+			Raise(sink => sink.ClipboardCopyBeforeBegin());
+			clipboardHtml = (CurrentElement as HtmlViewerElement)?.Node.OuterHtml ?? body.InnerHtml;
+			Clipboard.SetText(clipboardHtml);
+			br_Format format = br_Format.BR_FORMAT_HTML;
+			Raise(sink => sink.ClipboardCopyCompleted(ref format));
 		}
 
 		/// <summary>Shows the page plainly: one control per element, in document order.</summary>
@@ -318,6 +421,15 @@ namespace ActiveX
 			Size size = picture.Image?.Size ?? picture.Size;
 			picture.Size = new Size(node.GetAttributeValue("width", size.Width), node.GetAttributeValue("height", size.Height));
 			return picture;
+		}
+
+		private sealed class MenuItem
+		{
+			public string Name;
+			public string Text;
+			public bool Enabled;
+			public bool Checked;
+			public bool Visible;
 		}
 
 		/// <summary>An address resolved through BaseHREF (a URL, or a folder's path), or the current folder when it is empty.</summary>
