@@ -139,6 +139,9 @@ namespace Tests
 					((OLECMDID)99, true),
 				}, ((HtmlViewer)browser.GetOcx()).Requests);
 				Assert.Equal("<p>Body</p>", browser.GetClipboardHTML());
+				browser.bodyHTML = "";
+				browser.ExecWB(ref command, ref option);
+				Assert.Equal("", browser.GetClipboardHTML());
 			}
 		}
 

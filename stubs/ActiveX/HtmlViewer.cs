@@ -23,7 +23,7 @@ namespace ActiveX
 		private readonly List<MenuItem> menu = new List<MenuItem>();
 		private readonly ContextMenuStrip rightClickMenu = new ContextMenuStrip();
 		private readonly FlowLayoutPanel view = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
-		private HtmlNode body = new HtmlNode(HtmlNodeType.Document, new HtmlAgilityPack.HtmlDocument(), 0);
+		private HtmlNode body = Parse("");
 		private string title = "";
 		private string baseHref = "";
 		private string css = "";
@@ -54,9 +54,7 @@ namespace ActiveX
 			get { return body.InnerHtml; }
 			set
 			{
-				var page = new HtmlAgilityPack.HtmlDocument();
-				page.LoadHtml(value ?? "");
-				body = page.DocumentNode;
+				body = Parse(value);
 				Render();
 			}
 		}
@@ -77,17 +75,16 @@ namespace ActiveX
 			}
 			set
 			{
-				var page = new HtmlAgilityPack.HtmlDocument();
-				page.LoadHtml(value ?? "");
-				HtmlNode node = page.DocumentNode.SelectSingleNode("//title");
+				HtmlNode page = Parse(value);
+				HtmlNode node = page.SelectSingleNode("//title");
 				title = node == null ? "" : HtmlEntity.DeEntitize(node.InnerText);
-				node = page.DocumentNode.SelectSingleNode("//base[@href]");
+				node = page.SelectSingleNode("//base[@href]");
 				if (node != null)
 					baseHref = node.GetAttributeValue("href", "");
-				node = page.DocumentNode.SelectSingleNode("//style|//link[@rel='stylesheet']");
+				node = page.SelectSingleNode("//style|//link[@rel='stylesheet']");
 				CSSHttp = node != null && node.Name == "link";
 				css = node == null ? "" : CSSHttp ? node.GetAttributeValue("href", "") : node.InnerText;
-				body = page.DocumentNode.SelectSingleNode("//body") ?? page.DocumentNode;
+				body = page.SelectSingleNode("//body") ?? page;
 				Render();
 			}
 		}
@@ -303,9 +300,19 @@ namespace ActiveX
 		{
 			Raise(sink => sink.ClipboardCopyBeforeBegin());
 			clipboardHtml = (CurrentElement as HtmlViewerElement)?.Node.OuterHtml ?? body.InnerHtml;
-			Clipboard.SetText(clipboardHtml);
+			if (clipboardHtml.Length > 0)
+				Clipboard.SetText(clipboardHtml);
+			else
+				Clipboard.Clear();
 			br_Format format = br_Format.BR_FORMAT_HTML;
 			Raise(sink => sink.ClipboardCopyCompleted(ref format));
+		}
+
+		private static HtmlNode Parse(string html)
+		{
+			var page = new HtmlAgilityPack.HtmlDocument();
+			page.LoadHtml(html ?? "");
+			return page.DocumentNode;
 		}
 
 		/// <summary>Shows the page plainly: one control per element, in document order.</summary>
@@ -380,7 +387,7 @@ namespace ActiveX
 			string value = HtmlEntity.DeEntitize(node.GetAttributeValue("value", ""));
 			if (type == "submit" || type == "button")
 				return new Button { Text = value, AutoSize = true };
-			var box = new TextBox { Text = value, UseSystemPasswordChar = type == "password" };
+			var box = new TextBox { Text = value };
 			box.TextChanged += (sender, e) => node.SetAttributeValue("value", box.Text);
 			return box;
 		}
