@@ -43,6 +43,14 @@ namespace Tests
 				Assert.True(browser.ShowRightClickClipboardmenu);
 				Assert.Equal(ControlBorderStyle.vbSingle, browser.BorderStyle);
 				Assert.NotEqual(0, browser.CtlHandle);
+
+				// Attribute values read decoded, and typed text keeps its characters across a new rendering.
+				browser.bodyHTML = "<input id='name' value='Tom &amp; Jerry'>";
+				Assert.Equal("Tom & Jerry", browser.Document.getElementById("name").getAttribute("value", 0));
+				shown.Rendered<TextBox>().Text = "a &lt; b";
+				browser.BaseHREF = "file:///tmp/";
+				Assert.Equal("a &lt; b", shown.Rendered<TextBox>().Text);
+				Assert.Equal("a &lt; b", browser.Document.getElementById("name").getAttribute("value", 0));
 			}
 		}
 

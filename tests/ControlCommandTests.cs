@@ -69,6 +69,16 @@ namespace Tests
 				ShownBrowser.RightClickMenu(label).Cast<ToolStripItem>().Single(item => item.Text == "Copy").PerformClick();
 				Assert.Equal(new[] { "before ", "completed BR_FORMAT_HTML" }, raised);
 				Assert.Equal("<p id='two'>Two</p>", browser.GetClipboardHTML());
+
+				// A new page leaves no element of the old one current; a click on its background makes its body current.
+				browser.bodyHTML = "<p>New</p>";
+				OLECMDID copy = OLECMDID.OLECMDID_COPY;
+				OLECMDEXECOPT option = OLECMDEXECOPT.OLECMDEXECOPT_DODEFAULT;
+				browser.ExecWB(ref copy, ref option);
+				Assert.Equal("<p>New</p>", browser.GetClipboardHTML());
+				ShownBrowser.Click(shown.Rendered<FlowLayoutPanel>());
+				browser.ExecWB(ref copy, ref option);
+				Assert.Equal("<p>New</p>", browser.GetClipboardHTML());
 			}
 		}
 
@@ -104,6 +114,14 @@ namespace Tests
 				ShownBrowser.Click(shown.Rendered<LinkLabel>());
 				Assert.Equal(new[] { new Uri(Path.Combine(folder, "second.html")).AbsoluteUri + " file: _top" }, raised);
 				Assert.Equal("Other", browser.get_DocumentTitle());
+
+				// A malformed link is handed on as written and fails to open; only a file's image is loaded.
+				raised.Clear();
+				new System.Drawing.Bitmap(1, 1).Save(Path.Combine(folder, "logo.gif"), System.Drawing.Imaging.ImageFormat.Gif);
+				browser.bodyHTML = "<a href='http://exa mple.com/'>Typo</a><img src='logo.gif'><img src='http://localhost" + folder + "/logo.gif'>";
+				ShownBrowser.Click(shown.Rendered<LinkLabel>());
+				Assert.Equal(new[] { "http://exa mple.com/  ", "error http://exa mple.com/" }, raised);
+				Assert.Equal(new[] { true, false }, ShownBrowser.Descendants(shown.Form).OfType<PictureBox>().Select(picture => picture.Image != null));
 			}
 			Directory.Delete(folder, true);
 		}

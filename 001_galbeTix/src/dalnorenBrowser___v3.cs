@@ -6,9 +6,9 @@ using SHDocVw;
 namespace galbeTix
 {
     /// <summary>
-    /// COM import of a dispatch-only interface (TypeLibType 16 is the dispatchable flag), so every
-    /// call is routed by its DispId, not by vtable slot order. Changing a DispId breaks late-bound
-    /// calls even if the name stays.
+    /// COM import of a hidden interface (TypeLibType 16 is the hidden flag). It carries no
+    /// InterfaceType attribute, so it is dual: early-bound calls go by vtable slot order, late-bound
+    /// calls by DispId. Changing a DispId breaks late-bound calls even if the name stays.
     /// </summary>
     [ComImport]
     [TypeLibType(16)]
@@ -46,8 +46,8 @@ namespace galbeTix
         mshtml.DispHTMLDocument Document { [DispId(0x6803005F)] get; }
 
         /// <summary>
-        /// TypeLibFunc 60 marks both accessors hidden, restricted-browsable and nonbrowsable, so
-        /// type browsers may not list bodyHTML even though it can still be called.
+        /// TypeLibFunc 60 marks both accessors bindable, request-edit, display-bind and default-bind,
+        /// so data binding can observe changes to bodyHTML.
         /// </summary>
         [DispId(0x6803005E)]
         [return: MarshalAs(UnmanagedType.BStr)]

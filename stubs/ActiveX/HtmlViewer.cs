@@ -55,6 +55,7 @@ namespace ActiveX
 			set
 			{
 				body = Parse(value);
+				CurrentElement = null;
 				Render();
 			}
 		}
@@ -85,6 +86,7 @@ namespace ActiveX
 				CSSHttp = node != null && node.Name == "link";
 				css = node == null ? "" : CSSHttp ? node.GetAttributeValue("href", "") : node.InnerText;
 				body = page.SelectSingleNode("//body") ?? page;
+				CurrentElement = null;
 				Render();
 			}
 		}
@@ -242,7 +244,7 @@ namespace ActiveX
 			{
 				if ((e as MouseEventArgs)?.Button == MouseButtons.Right)
 					return;
-				CurrentElement = new HtmlViewerElement(element);
+				CurrentElement = new HtmlViewerElement(control == view ? body : element);
 				if (RespondToEvents)
 					Raise(sink => sink.HTMLClick());
 				if (element.Name == "a")
@@ -255,12 +257,20 @@ namespace ActiveX
 			};
 		}
 
-		/// <summary>Raises HTMLLinkClick with the link's URL, its scheme and its target, then opens the URL as the handler left it.</summary>
+		/// <summary>Raises HTMLLinkClick with the link's URL, its scheme and its target (a malformed URL as written, with no scheme), then opens the URL as the handler left it.</summary>
 		private void FollowLink(HtmlNode link)
 		{
-			Uri uri = Resolve(link.GetAttributeValue("href", ""));
-			string url = uri.AbsoluteUri;
-			string protocol = uri.Scheme + ":";
+			string url = link.GetAttributeValue("href", "");
+			string protocol = "";
+			try
+			{
+				Uri uri = Resolve(url);
+				url = uri.AbsoluteUri;
+				protocol = uri.Scheme + ":";
+			}
+			catch (UriFormatException)
+			{
+			}
 			string target = link.GetAttributeValue("target", "");
 			Raise(sink => sink.HTMLLinkClick(ref url, ref protocol, ref target));
 			if (!string.IsNullOrEmpty(url))
@@ -388,7 +398,7 @@ namespace ActiveX
 			if (type == "submit" || type == "button")
 				return new Button { Text = value, AutoSize = true };
 			var box = new TextBox { Text = value };
-			box.TextChanged += (sender, e) => node.SetAttributeValue("value", box.Text);
+			box.TextChanged += (sender, e) => node.SetAttributeValue("value", HtmlEntity.Entitize(box.Text, true, true));
 			return box;
 		}
 
@@ -414,13 +424,15 @@ namespace ActiveX
 			return list;
 		}
 
-		/// <summary>A picture box of the image's size, loaded from its source through BaseHREF; blank when it can't be read.</summary>
+		/// <summary>A picture box of the image's size, loaded from its file through BaseHREF; blank for any other address or when it can't be read.</summary>
 		private Control RenderImage(HtmlNode node)
 		{
 			var picture = new PictureBox { SizeMode = PictureBoxSizeMode.StretchImage };
 			try
 			{
-				picture.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(Resolve(node.GetAttributeValue("src", "")).LocalPath)));
+				Uri source = Resolve(node.GetAttributeValue("src", ""));
+				if (source.IsFile)
+					picture.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(source.LocalPath)));
 			}
 			catch (Exception)
 			{

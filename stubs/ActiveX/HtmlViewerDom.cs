@@ -48,7 +48,7 @@ namespace ActiveX
 				if (node.Attributes["value"] == null)
 					return HtmlEntity.DeEntitize(node.InnerText).Trim();
 			}
-			return node.Attributes[strAttributeName]?.Value;
+			return node.Attributes[strAttributeName]?.DeEntitizeValue;
 		}
 	}
 }
