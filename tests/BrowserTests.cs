@@ -9,7 +9,7 @@ namespace Tests
 {
 	public class BrowserTests
 	{
-		/// <summary>Job 2: content and settings set through AxrmpBrowser read back, and the document finds an element.</summary>
+		/// <summary>Content and settings set through AxrmpBrowser read back, and the document finds an element.</summary>
 		[Fact]
 		public void ContentAndSettingsReadBackThroughTheWrapper()
 		{
@@ -65,7 +65,7 @@ namespace Tests
 			}
 		}
 
-		/// <summary>Job 3: mouse and focus events reach AxrmpBrowser's events through the multicaster.</summary>
+		/// <summary>Mouse and focus events reach AxrmpBrowser's events through the multicaster.</summary>
 		[Fact]
 		public void ClicksAndFocusRaiseTheWrapperEventsUnlessRespondToEventsIsFalse()
 		{

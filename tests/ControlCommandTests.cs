@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>Jobs 4 to 8 through AxrmpBrowser in a shown form: menus, clipboard, navigation, printing and the licence.</summary>
+	/// <summary>AxrmpBrowser in a shown form: menus, clipboard, navigation, printing and the licence.</summary>
 	public class ControlCommandTests
 	{
 		[Fact]

@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// Job 9: the test plays the runtime's part for a COM object's events. It creates the provider that the
+	/// The test plays the runtime's part for a COM object's events. It creates the provider that the
 	/// ComEventInterface attribute names over a connection point container of its own, whose connection point
 	/// reaches the provider as a real __ComObject, so that ReleaseComObject runs as it does on Windows.
 	/// </summary>

@@ -9,7 +9,7 @@ namespace Tests
 {
 	public class ViewerExampleTests
 	{
-		/// <summary>Job 1: Form2 shown as the start shows it; a person fills in the questionnaire and clicks CLOSE.</summary>
+		/// <summary>Form2 shown as the start shows it; a person fills in the questionnaire and clicks CLOSE.</summary>
 		[Fact]
 		public void CloseHandsBackTheAnswersAndOtherClicksChangeNothing()
 		{
