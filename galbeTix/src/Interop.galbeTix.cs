@@ -9,9 +9,9 @@ namespace galbeTix {
     /// <summary>
     /// Both interfaces carry no InterfaceType attribute, so the runtime treats them as dual and
     /// calls through the vtable. Members must stay in this exact order and signature, or calls land
-    /// on the wrong slot. TypeLibType 16 is the hidden flag.
+    /// on the wrong slot.
     /// </summary>
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("198EACAE-F1CB-4E48-A14C-3F7E3735C8C6")]
     [ComImport()]
     public interface dalnorenBrowser___v5 {
@@ -56,11 +56,11 @@ namespace galbeTix {
         string bodyHTML {
             // Flag 60 marks the property bindable, request-edit, display-bind and default-bind, so
             // data binding can observe changes to it.
-            [TypeLibFunc(((short)(60)))]
+            [TypeLibFunc(60)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [DispId(1745027166)]
             get;
-            [TypeLibFunc(((short)(60)))]
+            [TypeLibFunc(60)]
             [DispId(1745027166)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
@@ -148,12 +148,12 @@ namespace galbeTix {
         
         [DispId(1745027159)]
         IHTMLElement CurrentElement {
-            // Flag 1024 hides this property from property browsers. It stays callable from code.
-            [TypeLibFunc(((short)(1024)))]
+            // FNonBrowsable hides this property from property browsers. It stays callable from code.
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Interface)]
             [DispId(1745027159)]
             get;
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(1745027159)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.Interface)]
@@ -221,7 +221,7 @@ namespace galbeTix {
     /// the interface whose GUID the loaded control answers to. Any change here must be mirrored in
     /// v5 to keep the two in step.
     /// </summary>
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("1AD9272C-49CD-4D2D-81EB-1D0CAD8A0F0E")]
     [ComImport()]
     public interface dalnorenBrowser___v6 {
@@ -253,11 +253,11 @@ namespace galbeTix {
         [DispId(1745027166)]
         string bodyHTML {
             // Flag 60 matches v5: bindable, with change notification.
-            [TypeLibFunc(((short)(60)))]
+            [TypeLibFunc(60)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [DispId(1745027166)]
             get;
-            [TypeLibFunc(((short)(60)))]
+            [TypeLibFunc(60)]
             [DispId(1745027166)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
@@ -339,11 +339,11 @@ namespace galbeTix {
         [DispId(1745027159)]
         IHTMLElement CurrentElement {
             // Hidden from property browsers, as in v5.
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Interface)]
             [DispId(1745027159)]
             get;
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(1745027159)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.Interface)]

@@ -6,12 +6,12 @@ using SHDocVw;
 namespace galbeTix
 {
     /// <summary>
-    /// COM import of a hidden interface (TypeLibType 16 is the hidden flag). It carries no
+    /// COM import of a hidden interface. It carries no
     /// InterfaceType attribute, so it is dual: early-bound calls go by vtable slot order, late-bound
     /// calls by DispId. Changing a DispId breaks late-bound calls even if the name stays.
     /// </summary>
     [ComImport]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("E706B48F-32B9-4A73-A8E9-D836075E9F5B")]
 
     public interface dalnorenBrowser___v3
@@ -89,7 +89,7 @@ namespace galbeTix
 
         [DispId(0x68030057)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        mshtml.IHTMLElement CurrentElement { [DispId(0x68030057)][TypeLibFunc(1024)] get; [DispId(0x68030057)] [param: MarshalAs(UnmanagedType.Interface)][param: In][TypeLibFunc(1024)] set; }
+        mshtml.IHTMLElement CurrentElement { [DispId(0x68030057)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x68030057)] [param: MarshalAs(UnmanagedType.Interface)][param: In][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] set; }
 
         [DispId(0x68030056)]
         bool ShowRightClickClipboardmenu { [DispId(0x68030056)] get; [DispId(0x68030056)]  set; }

@@ -10,7 +10,7 @@ namespace galbeTix
     /// interface reach the same members, so ids must stay aligned across both files.
     /// </summary>
     [ComImport]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("EF292CF6-B53E-4B8F-A04F-45FAB62AD108")]
 
     public interface dalnorenBrowser___v4
@@ -72,12 +72,12 @@ namespace galbeTix
         void OpenURL([In][Out][MarshalAs(UnmanagedType.BStr)] ref string sURL);
 
         /// <summary>
-        /// TypeLibFunc 0x400 is the same value as 1024 in v3, written in hex. Both accessors carry
-        /// it, so the flags on CurrentElement match between the versions.
+        /// Both accessors carry FNonBrowsable, as in v3, so the flags on CurrentElement match between
+        /// the versions.
         /// </summary>
         [DispId(0x68030057)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        mshtml.IHTMLElement CurrentElement { [DispId(0x68030057)][TypeLibFunc(0x400)] get; [DispId(0x68030057)] [param: MarshalAs(UnmanagedType.Interface)][param: In][TypeLibFunc(0x400)] set; }
+        mshtml.IHTMLElement CurrentElement { [DispId(0x68030057)][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x68030057)] [param: MarshalAs(UnmanagedType.Interface)][param: In][TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] set; }
 
         [DispId(0x68030056)]
         bool ShowRightClickClipboardmenu { [DispId(0x68030056)] get; [DispId(0x68030056)] set; }

@@ -117,8 +117,8 @@ namespace galbeTix
     /// hookup.
     /// </summary>
     [Guid("1394D046-2706-4EA6-9587-C4DB8638F56C")]
-    [TypeLibType(32)]
-    [ComSourceInterfaces("galbeTix.__dalnorenBrowser\x0\0")]
+    [TypeLibType(TypeLibTypeFlags.FControl)]
+    [ComSourceInterfaces("galbeTix.__dalnorenBrowser\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class dalnorenBrowserClass : _dalnorenBrowser, dalnorenBrowser, __dalnorenBrowser_Event
@@ -210,7 +210,7 @@ namespace galbeTix
     /// </summary>
     [ComImport]
     [Guid("13496B02-C412-436A-B4D5-621AB0C617D6")]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface dalnorenBrowser___v0
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -239,12 +239,12 @@ namespace galbeTix
         /// </summary>
         [DispId(1745027166)]
         string bodyHTML { 
-            [TypeLibFunc((short)0x3c)]
+            [TypeLibFunc(60)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [DispId(1745027166)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc((short)0x3c)]
+            [TypeLibFunc(60)]
             [DispId(1745027166)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.BStr), In]
@@ -293,7 +293,7 @@ namespace galbeTix
         /// accessors carry their own TypeLibFunc flag, which should be kept when editing.
         /// </summary>
         [DispId(1745027159)]
-        mshtml.IHTMLElement CurrentElement { [param: MarshalAs(UnmanagedType.Interface), In] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027159)] [TypeLibFunc((short)0x400)] set; [TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027159)] get; }
+        mshtml.IHTMLElement CurrentElement { [param: MarshalAs(UnmanagedType.Interface), In] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027159)] [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] set; [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027159)] get; }
 
         [DispId(1745027158)]
         bool ShowRightClickClipboardmenu { [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [DispId(1745027158)] set; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027158)] get; }
