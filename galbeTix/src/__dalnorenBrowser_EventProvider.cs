@@ -30,26 +30,8 @@ namespace galbeTix
 		private void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-			// The interface ID of the event source on the container. It is kept as raw bytes, and
-			// the byte order follows the Guid(byte[]) layout.
-			System.Guid eventsGuid = new System.Guid(new byte[] {
-				180,
-				132,
-				46,
-				23,
-				49,
-				118,
-				94,
-				65,
-				151,
-				90,
-				17,
-				194,
-				65,
-				197,
-				16,
-				7
-			});
+			// The interface ID of the event source on the container.
+			System.Guid eventsGuid = typeof(galbeTix.__dalnorenBrowser).GUID;
 			// Throws if the container has no connection point for this ID. In that case
 			// m_ConnectionPoint stays null and the add fails.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
