@@ -329,8 +329,7 @@ namespace AxgalbeTix
             {
                 throw new AxHost.InvalidActiveXStateException("get_DocumentTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.get_DocumentTitle();
-            return ret;
+            return this.ocx.get_DocumentTitle();
         }
 
         /// <summary>
@@ -349,9 +348,6 @@ namespace AxgalbeTix
             paramsArray[1] = cmdexecopt;
             paramsArray[2] = System.Reflection.Missing.Value;
             paramsArray[3] = System.Reflection.Missing.Value;
-            // This is the same array object as paramsArray, not a copy, so it sees the values
-            // Invoke writes back.
-            object[] _temp_array = paramsArray;
             System.Type Type = typeof(galbeTix._dalnorenBrowser);
             System.Reflection.MethodInfo ManagedMethod = Type.GetMethod("ExecWB");
             // Reflection is used so the two optional trailing arguments can be passed as
@@ -359,8 +355,8 @@ namespace AxgalbeTix
             object ret = ManagedMethod.Invoke(this.ocx, paramsArray);
             // Invoke writes any by-ref results back into the same array, so values the control
             // changed are copied out to the caller's cmdID and cmdexecopt here.
-            cmdID = ((SHDocVw.OLECMDID)(_temp_array[0]));
-            cmdexecopt = ((SHDocVw.OLECMDEXECOPT)(_temp_array[1]));
+            cmdID = ((SHDocVw.OLECMDID)(paramsArray[0]));
+            cmdexecopt = ((SHDocVw.OLECMDEXECOPT)(paramsArray[1]));
             return ret;
         }
 
@@ -374,8 +370,7 @@ namespace AxgalbeTix
             {
                 throw new AxHost.InvalidActiveXStateException("ExecWB", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.ExecWB(ref cmdID, ref cmdexecopt, ref pvaIn, ref pvaOut);
-            return ret;
+            return this.ocx.ExecWB(ref cmdID, ref cmdexecopt, ref pvaIn, ref pvaOut);
         }
 
         /// <summary>
@@ -404,7 +399,6 @@ namespace AxgalbeTix
             paramsArray[2] = true;
             paramsArray[3] = false;
             paramsArray[4] = true;
-            object[] _temp_array = paramsArray;
             System.Type Type = typeof(galbeTix._dalnorenBrowser);
             System.Reflection.MethodInfo ManagedMethod = Type.GetMethod("MenuAdd");
             // Invoke returns the boxed short from the control, and the cast unboxes it; a
@@ -413,8 +407,8 @@ namespace AxgalbeTix
             // The control may rewrite name and menuText through their by-ref slots, so the updated
             // strings are copied back to the caller. The three default flags are not copied back
             // because this overload has no parameters for them.
-            name = ((string)(_temp_array[0]));
-            menuText = ((string)(_temp_array[1]));
+            name = ((string)(paramsArray[0]));
+            menuText = ((string)(paramsArray[1]));
             return ret;
         }
 
@@ -428,8 +422,7 @@ namespace AxgalbeTix
             {
                 throw new AxHost.InvalidActiveXStateException("MenuAdd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short ret = this.ocx.MenuAdd(ref name, ref menuText, ref enabled, ref @checked, ref visible);
-            return ret;
+            return this.ocx.MenuAdd(ref name, ref menuText, ref enabled, ref @checked, ref visible);
         }
 
         /// <summary>
@@ -443,8 +436,7 @@ namespace AxgalbeTix
             {
                 throw new AxHost.InvalidActiveXStateException("MenuRemove", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.MenuRemove(ref name);
-            return ret;
+            return this.ocx.MenuRemove(ref name);
         }
 
         /// <summary>
@@ -466,8 +458,7 @@ namespace AxgalbeTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetClipboardHTML", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetClipboardHTML();
-            return ret;
+            return this.ocx.GetClipboardHTML();
         }
 
         /// <summary>
@@ -487,7 +478,6 @@ namespace AxgalbeTix
             // control show its print dialog.
             object[] paramsArray = new object[1];
             paramsArray[0] = false;
-            object[] _temp_array = paramsArray;
             System.Type Type = typeof(galbeTix._dalnorenBrowser);
             System.Reflection.MethodInfo ManagedMethod = Type.GetMethod("printDocument");
             // Any value the control writes back into the by-ref slot is discarded because this
@@ -692,17 +682,17 @@ namespace AxgalbeTix
         public string name;
 
         /// <summary>
-        /// index was [in] ByVal
+        /// index was [in/out] ByRef
         /// </summary>
         public short index;
 
         /// <summary>
-        /// checked was [in] ByVal
+        /// checked was [in/out] ByRef
         /// </summary>
         public bool @checked;
 
         /// <summary>
-        /// enabled was [in] ByVal
+        /// enabled was [in/out] ByRef
         /// </summary>
         public bool enabled;
 
@@ -724,7 +714,7 @@ namespace AxgalbeTix
     public class __dalnorenBrowser_ClipboardCopyCompletedEvent
     {
         /// <summary>
-        /// clip_Format was [in] ByVal
+        /// clip_Format was [in/out] ByRef
         /// </summary>
         public galbeTix.br_Format clip_Format;
 
@@ -858,8 +848,7 @@ namespace AxgalbeTix
         {
             __dalnorenBrowser_ClipboardCopyCompletedEvent e = new __dalnorenBrowser_ClipboardCopyCompletedEvent(clip_Format);
             this.parent.RaiseOnClipboardCopyCompleted(this.parent, e);
-            // The control receives whatever format a handler leaves in clip_Format, even though
-            // the format was passed in by value.
+            // The control receives whatever format a handler leaves in clip_Format.
             clip_Format = e.clip_Format;
         }
 
