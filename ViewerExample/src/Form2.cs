@@ -55,55 +55,54 @@ namespace Viewer_Example {
 		}
 		public string Answer {
 			get {
-				string tempCopy_4 = m_Answer;
-				return tempCopy_4;
+				return m_Answer;
 			}
 		}
 
 		private void Form2_Load(object sender, System.EventArgs e) {
-			string strXX;
-			strXX = "";
-			strXX = strXX + "<form name='form1' method='post' action=''>";
-			strXX = strXX + "  <table width='100%'  border='0'>";
-			strXX = strXX + "    <tr>";
-			strXX = strXX + "      <td valign='top'>Your Name is ? </td>";
-			strXX = strXX + "      <td valign='top'><input type='text' id='Question1'></td>";
-			strXX = strXX + "    </tr>";
-			strXX = strXX + "    <tr>";
-			strXX = strXX + "      <td width='47%' valign='top'><p align='left'>Forms are easy to fill in ? <br>";
-			strXX = strXX + "      </p></td>";
-			strXX = strXX + "      <td width='53%' valign='top'>";
-			strXX = strXX + "        <div align='left'>";
-			strXX = strXX + "          <select id='Question2'>";
-			strXX = strXX + "            <option value='Yes' selected>Yes</option>";
-			strXX = strXX + "            <option value='No'>No</option>";
-			strXX = strXX + "          </select>";
-			strXX = strXX + "        </div></td>";
-			strXX = strXX + "    </tr>";
-			strXX = strXX + "    <tr>";
-			strXX = strXX + "      <td><p align=center>";
-			strXX = strXX + "        <input id='SubmitButton' type='submit' name='Submit' value='CLOSE'>";
-			strXX = strXX + "        <br>";
-			strXX = strXX + "      </p></td>";
-			strXX = strXX + "      <td valign='bottom'><img src='icon-logo.gif' width='32' height='32' align='top'></td>";
-			strXX = strXX + "    </tr>";
-			strXX = strXX + "  </table>";
-			strXX = strXX + "</form>";
+			string strHTML;
+			strHTML = "";
+			strHTML = strHTML + "<form name='form1' method='post' action=''>";
+			strHTML = strHTML + "  <table width='100%'  border='0'>";
+			strHTML = strHTML + "    <tr>";
+			strHTML = strHTML + "      <td valign='top'>Your Name is ? </td>";
+			strHTML = strHTML + "      <td valign='top'><input type='text' id='Question1'></td>";
+			strHTML = strHTML + "    </tr>";
+			strHTML = strHTML + "    <tr>";
+			strHTML = strHTML + "      <td width='47%' valign='top'><p align='left'>Forms are easy to fill in ? <br>";
+			strHTML = strHTML + "      </p></td>";
+			strHTML = strHTML + "      <td width='53%' valign='top'>";
+			strHTML = strHTML + "        <div align='left'>";
+			strHTML = strHTML + "          <select id='Question2'>";
+			strHTML = strHTML + "            <option value='Yes' selected>Yes</option>";
+			strHTML = strHTML + "            <option value='No'>No</option>";
+			strHTML = strHTML + "          </select>";
+			strHTML = strHTML + "        </div></td>";
+			strHTML = strHTML + "    </tr>";
+			strHTML = strHTML + "    <tr>";
+			strHTML = strHTML + "      <td><p align=center>";
+			strHTML = strHTML + "        <input id='SubmitButton' type='submit' name='Submit' value='CLOSE'>";
+			strHTML = strHTML + "        <br>";
+			strHTML = strHTML + "      </p></td>";
+			strHTML = strHTML + "      <td valign='bottom'><img src='icon-logo.gif' width='32' height='32' align='top'></td>";
+			strHTML = strHTML + "    </tr>";
+			strHTML = strHTML + "  </table>";
+			strHTML = strHTML + "</form>";
 
 			oBrowser = new AxgalbeTix.AxrmpBrowser();
-			this.Controls.Add((System.Windows.Forms.Control)oBrowser);
-			((System.Windows.Forms.Control)oBrowser).Dock = System.Windows.Forms.DockStyle.Fill;
-			((System.Windows.Forms.Control)oBrowser).Visible = true;
-			oBrowser.bodyHTML = strXX;
+			this.Controls.Add(oBrowser);
+			oBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
+			oBrowser.Visible = true;
+			oBrowser.bodyHTML = strHTML;
 			// BaseHREF lets the relative 'icon-logo.gif' resolve from the startup folder. A
 			// trailing separator is added and backslashes become forward slashes, so C:\App
 			// becomes C:/App/.
 			oBrowser.BaseHREF = Microsoft.VisualBasic.Strings.Replace(System.Windows.Forms.Application.StartupPath + "\\", "\\", "/", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
 			oBrowser.CSSHttp = false;
 			oBrowser.CSSText = "BODY {" + "border:1px dashed green;" + "margin:0;" + "font-family:Verdana, Arial, Helvetica, sans-serif;" + "overflow:hidden; font-size: .9em}";
-            oBrowser.AllowMouseSelect = true;
+			oBrowser.AllowMouseSelect = true;
 
-        }
+		}
 
 		private void oBrowser_HTMLClick(object sender, System.EventArgs e) {
 			// Only the element with id SubmitButton ends the dialog, matched case-sensitively.
